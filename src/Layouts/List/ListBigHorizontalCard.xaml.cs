@@ -1,0 +1,27 @@
+using AppStudio.Uwp.Html;
+using System.Collections.Generic;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Media;
+using AppStudio.Uwp;
+using AppStudio.Uwp.Navigation;
+using AppStudio.DataProviders.Core;
+using AppStudio.DataProviders.Wordpress;
+using CallaTix.Services;
+using CallaTix.Navigation;
+using AppStudio.Uwp.Commands;
+using Windows.Media.Core; 
+
+namespace CallaTix.Layouts.List
+{
+    /// <summary>
+    /// ListBox With Image Horizontal Layout
+    /// </summary>
+    public sealed partial class ListBigHorizontalCard : ListLayoutBase
+    {
+        public ListBigHorizontalCard()
+        {
+            InitializeComponent();
+        }
+    }
+}

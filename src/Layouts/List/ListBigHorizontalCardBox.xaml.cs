@@ -1,0 +1,19 @@
+using AppStudio.Uwp.Html;
+using System.Collections.Generic;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Media;
+
+namespace CallaTix.Layouts.List
+{
+    /// <summary>
+    /// ListBox With Image Horizontal Layout
+    /// </summary>
+    public sealed partial class ListBigHorizontalCardBox : ListLayoutBase
+    {
+        public ListBigHorizontalCardBox()
+        {
+            InitializeComponent();
+        }
+    }
+}
