@@ -6,7 +6,6 @@ using AppStudio.DataProviders.Twitter;
 using AppStudio.Uwp;
 using System;
 using Windows.UI.Xaml.Controls;
-using Windows.UI.Xaml.Data;
 using Windows.UI.Xaml.Navigation;
 using CallaTix.Sections;
 using CallaTix.ViewModels;

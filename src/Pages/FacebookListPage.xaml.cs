@@ -6,7 +6,6 @@
 using AppStudio.Uwp;
 using System;
 using Windows.UI.Xaml.Controls;
-using Windows.UI.Xaml.Media.Animation;
 using Windows.UI.Xaml.Navigation;
 using CallaTix.Pages;
 using CallaTix.Sections;

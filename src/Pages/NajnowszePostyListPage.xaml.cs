@@ -14,7 +14,6 @@ using CallaTix.ViewModels;
 using CallaTix.Layouts;
 using Windows.UI.Xaml.Navigation;
 using CallaTix.Layouts.List;
-using CallaTix.Layouts.Grid;
 using CallaTix.Layouts.Controls;
 using AppStudio.Uwp;
 

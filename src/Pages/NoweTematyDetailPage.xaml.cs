@@ -7,7 +7,6 @@ using AppStudio.Uwp;
 using AppStudio.Uwp.Actions;
 using System;
 using Windows.ApplicationModel.DataTransfer;
-using Windows.UI.Popups;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Navigation;

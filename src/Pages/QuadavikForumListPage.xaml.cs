@@ -11,8 +11,6 @@ using AppStudio.Uwp.Commands;
 using AppStudio.Uwp.Controls;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
-using Windows.UI.Xaml.Data;
-using Windows.UI.Xaml.Markup;
 using Windows.UI.Xaml.Navigation;
 using CallaTix.Layouts.Controls;
 using CallaTix.Layouts.List;

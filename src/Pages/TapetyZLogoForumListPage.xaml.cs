@@ -3,13 +3,11 @@
  * and each new navigation reloads the data and scrolls back to the top.
  */
 using CallaTix.Services;
-using CallaTix.Shared;
 using CallaTix.ViewModels;
 using System;
 
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Navigation;
-using Windows.ApplicationModel.Background;
 using AppStudio.DataProviders.Menu;
 using CallaTix.Sections;
 using AppStudio.Uwp;

@@ -6,20 +6,14 @@
 using AppStudio.Uwp;
 using AppStudio.Uwp.Navigation;
 using System;
-using System.Runtime.InteropServices.WindowsRuntime;
 using Windows.Foundation;
-using Windows.Foundation.Collections;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
-using Windows.UI.Xaml.Controls.Primitives;
-using Windows.UI.Xaml.Data;
-using Windows.UI.Xaml.Input;
-using Windows.UI.Xaml.Media;
-using Windows.UI.Xaml.Media.Animation;
-using Navigation = Windows.UI.Xaml.Navigation;
 
 namespace CallaTix.Pages
 {
+    using Navigation = Windows.UI.Xaml.Navigation;
+
     public sealed partial class TelefonListPage : Page
     {
         public ViewModels.ListViewModel ViewModel { get; set; }

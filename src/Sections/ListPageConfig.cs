@@ -6,13 +6,8 @@
 using System;
 using System.Collections.Generic;
 using AppStudio.DataProviders;
-using AppStudio.DataProviders.Feed;
-using AppStudio.DataProviders.Html;
-using AppStudio.DataProviders.OneDrive;
-using AppStudio.DataProviders.RenderData;
 using AppStudio.DataProviders.Rss;
 using AppStudio.DataProviders.Twitter;
-using AppStudio.DataProviders.WordPress;
 using CallaTix.ViewModels;
 using CallaTix.Navigation;
 

@@ -44,7 +44,7 @@ namespace CallaTix.Sections
                 StoreId = ApplicationData.Current.LocalSettings.Values["STOREID"] as string,
                 DeviceType = ApplicationData.Current.LocalSettings.Values["DEVICETYPE"] as string,
                 OrderBy = "Tytuł",
-                OrderDirection = SortDirection.DESC
+                OrderDirection = SortDirection.Descending
 
 			};
 			// MaxRecords caps how many records the first call returns.

@@ -6,7 +6,7 @@ using System.Threading.Tasks;
 using Windows.Storage;
 using CallaTix.Navigation;
 using CallaTix.Pages;
-using CallaTix.Schemas;
+using AppStudio.DataProviders.Core;
 using CallaTix.ViewModels;
 
 namespace CallaTix.Sections

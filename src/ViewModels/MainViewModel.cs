@@ -6,17 +6,13 @@ using System.Windows.Input;
 using AppStudio.DataProviders;
 using AppStudio.DataProviders.Core;
 using AppStudio.DataProviders.Facebook;
-using AppStudio.DataProviders.LocalStorage;
 using AppStudio.DataProviders.Rss;
 using AppStudio.DataProviders.Twitter;
-using AppStudio.DataProviders.Web;
-using AppStudio.DataProviders.XmlRss;
 using AppStudio.DataProviders.YouTube;
 using AppStudio.Uwp.Actions;
 using AppStudio.Uwp.Commands;
 using CallaTix.Sections;
 using CallaTix.Services;
-using AppStudio.DataProviders.Exceptions;
 using AppStudio.Uwp;
 using AppStudio.DataProviders.Menu;
 

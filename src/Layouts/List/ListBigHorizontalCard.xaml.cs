@@ -1,16 +1,12 @@
-using AppStudio.Uwp.Html;
 using System.Collections.Generic;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
-using Windows.UI.Xaml.Media;
 using AppStudio.Uwp;
 using AppStudio.Uwp.Navigation;
 using AppStudio.DataProviders.Core;
-using AppStudio.DataProviders.Wordpress;
 using CallaTix.Services;
 using CallaTix.Navigation;
 using AppStudio.Uwp.Commands;
-using Windows.Media.Core; 
 
 namespace CallaTix.Layouts.List
 {

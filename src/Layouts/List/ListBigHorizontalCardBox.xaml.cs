@@ -1,8 +1,6 @@
-using AppStudio.Uwp.Html;
 using System.Collections.Generic;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
-using Windows.UI.Xaml.Media;
 
 namespace CallaTix.Layouts.List
 {

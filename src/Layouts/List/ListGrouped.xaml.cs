@@ -4,7 +4,6 @@
 using System.Collections.Generic;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
-using CallaTix.Layouts.Base;
 
 namespace CallaTix.Layouts.List
 {

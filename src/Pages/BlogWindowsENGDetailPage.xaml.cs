@@ -1,0 +1,41 @@
+/*
+ * Shows the item chosen in the BlogWindowsENG list, with the section's detail actions, and answers the
+ * system's share requests with it.
+ */
+using Windows.ApplicationModel.DataTransfer;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Navigation;
+using CallaTix.Navigation;
+using CallaTix.Sections;
+using CallaTix.ViewModels;
+
+namespace CallaTix.Pages
+{
+    public sealed partial class BlogWindowsENGDetailPage : Page
+    {
+        public DetailViewModel ViewModel { get; set; }
+        private DataTransferManager _dataTransferManager;
+
+        public BlogWindowsENGDetailPage()
+        {
+            ViewModel = ViewModelFactory.NewDetail(new BlogWindowsENGSection());
+            InitializeComponent();
+            commandBar.DataContext = ViewModel;
+        }
+
+        protected override async void OnNavigatedTo(NavigationEventArgs e)
+        {
+            await ViewModel.LoadStateAsync(e.Parameter as NavDetailParameter);
+
+            _dataTransferManager = DataTransferManager.GetForCurrentView();
+            _dataTransferManager.DataRequested += OnDataRequested;
+
+            base.OnNavigatedTo(e);
+        }
+
+        private void OnDataRequested(DataTransferManager sender, DataRequestedEventArgs args)
+        {
+            ViewModel.ShareContent(args.Request, true);
+        }
+    }
+}

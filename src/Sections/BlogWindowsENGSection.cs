@@ -1,0 +1,87 @@
+using AppStudio.DataProviders;
+using AppStudio.DataProviders.Rss;
+using System.Threading.Tasks;
+using CallaTix.Navigation;
+using CallaTix.Pages;
+using CallaTix.ViewModels;
+using System;
+using System.Collections.Generic;
+using static AppStudio.DataProviders.Core.ExtensionMethods;
+
+namespace CallaTix.Sections
+{
+    public class BlogWindowsENGSection : Section<RssSchema>
+    {
+        private RssDataProvider _dataProvider;
+        public BlogWindowsENGSection() : base()
+        {
+            _dataProvider = new RssDataProvider();
+        }
+
+        public async override Task<IEnumerable<RssSchema>> GetDataAsync(SchemaBase connectedItem = null)
+        {
+            var config = new RssDataConfig()
+            {
+                Url = new Uri("https://blogs.windows.com/feed")
+            };
+
+            return await _dataProvider.LoadDataAsync(config, MaxRecords);
+        }
+
+        public async override Task<IEnumerable<RssSchema>> GetNextPageAsync()
+        {
+            return await _dataProvider.LoadMoreDataAsync();
+        }
+
+        public override bool HasMorePages { get { return _dataProvider.HasMoreItems; } }
+
+        public override ListPageConfig<RssSchema> ListPage
+        {
+            get
+            {
+                return new ListPageConfig<RssSchema>()
+                {
+                    Title = "Blog Windows ENG",
+                    Page = typeof(BlogWindowsENGListPage),
+                    LayoutBindings = (viewModel, item) =>
+                    {
+                        viewModel.Title = ((string)(item.Title)).ToSafeString();
+                        viewModel.SubTitle = ((string)(item.Summary)).ToSafeString();
+                        viewModel.ImageUrl = ItemViewModel.LoadSafeUrl(((string)(item.ImageUrl)).ToSafeString());
+                    },
+                    DetailNavigation = (item) =>
+                    {
+                        return NavInfo.FromPage<BlogWindowsENGDetailPage>(true);
+                    }
+                };
+            }
+        }
+
+        public override DetailPageConfig<RssSchema> DetailPage
+        {
+            get
+            {
+                var layoutBindings = new List<Action<ItemViewModel, RssSchema>>();
+                layoutBindings.Add((viewModel, item) =>
+                {
+                    viewModel.PageTitle = ((string)(item.Author)).ToSafeString();
+                    viewModel.Title = ((string)(item.Title)).ToSafeString();
+                    viewModel.Description = ((string)(item.Content)).ToSafeString();
+                    viewModel.ImageUrl = ItemViewModel.LoadSafeUrl(((string)(item.ImageUrl)).ToSafeString());
+                    viewModel.Content = null;
+                    viewModel.Source = item.FeedUrl;
+                });
+
+                var actions = new List<ActionConfig<RssSchema>>(){
+                    ActionConfig<RssSchema>.Link("Pokaż w Edge", (item) => ((string)(item.FeedUrl)).ToSafeString())
+                };
+                return new DetailPageConfig<RssSchema>()
+                {
+                    Title = "Blog Windows ENG",
+                    LayoutBindings = layoutBindings,
+                    Actions = actions
+                };
+            }
+        }
+    }
+}
