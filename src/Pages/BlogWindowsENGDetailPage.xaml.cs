@@ -33,6 +33,15 @@ namespace CallaTix.Pages
             base.OnNavigatedTo(e);
         }
 
+        protected override void OnNavigatedFrom(NavigationEventArgs e)
+        {
+            if (_dataTransferManager != null)
+            {
+                _dataTransferManager.DataRequested -= OnDataRequested;
+            }
+            base.OnNavigatedFrom(e);
+        }
+
         private void OnDataRequested(DataTransferManager sender, DataRequestedEventArgs args)
         {
             ViewModel.ShareContent(args.Request, true);

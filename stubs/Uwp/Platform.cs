@@ -98,7 +98,7 @@ namespace Windows.ApplicationModel.DataTransfer
 
     public class DataTransferManager
     {
-        private static readonly DataTransferManager _current = new DataTransferManager();
+        private static DataTransferManager _current = new DataTransferManager();
 
         public event Windows.Foundation.TypedEventHandler<DataTransferManager, DataRequestedEventArgs> DataRequested;
 
@@ -107,6 +107,12 @@ namespace Windows.ApplicationModel.DataTransfer
         public static DataTransferManager GetForCurrentView()
         {
             return _current;
+        }
+
+        /// <summary>A new window is a new view, with a manager of its own.</summary>
+        internal static void NewView()
+        {
+            _current = new DataTransferManager();
         }
 
         /// <summary>Asks the shown page for its content, as the share pane does, and prints it.</summary>

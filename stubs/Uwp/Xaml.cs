@@ -117,6 +117,7 @@ namespace Windows.UI.Xaml
         public static void Start(ApplicationInitializationCallback callback)
         {
             Window.Current = new Window();
+            Windows.ApplicationModel.DataTransfer.DataTransferManager.NewView();
             _dispatcher = new Dispatcher();
             Run(() =>
             {
@@ -136,8 +137,9 @@ namespace Windows.UI.Xaml
         }
 
         /// <summary>
-        /// What the window shows: the page in the frame, its view model's title, each list on it
-        /// with its items' titles, the load error flag and the page's command bar.
+        /// What the window shows: the page in the frame, its view model's texts (its title...) and
+        /// flags (load error, empty, roaming warning), each list on it with its items' titles, and
+        /// the page's command bar.
         /// </summary>
         public static string ScreenText()
         {
@@ -184,10 +186,20 @@ namespace Windows.UI.Xaml
             {
                 return;
             }
-            var title = Property(list, "Title");
-            if (title != null && indent.Length == 0)
+            if (indent.Length == 0)
             {
-                text.AppendLine("Title: " + title);
+                foreach (var property in list.GetType().GetProperties().Where(p => p.PropertyType == typeof(string) && p.GetIndexParameters().Length == 0))
+                {
+                    text.AppendLine(property.Name + ": " + property.GetValue(list));
+                }
+                if (Equals(Property(list, "ShowRoamingWarning"), true))
+                {
+                    text.AppendLine("(roaming warning)");
+                }
+                if (Equals(Property(list, "HasItems"), false))
+                {
+                    text.AppendLine("(empty)");
+                }
             }
             if (indent.Length == 0 && Property(list, "LastUpdated") is DateTime updated)
             {
