@@ -60,7 +60,7 @@ namespace AppStudio.Uwp.Commands
             _canExecute = canExecute;
         }
 
-        public event EventHandler CanExecuteChanged;
+        public event EventHandler CanExecuteChanged { add { } remove { } }
 
         public bool CanExecute(object parameter) => _canExecute == null || _canExecute();
 
@@ -71,8 +71,6 @@ namespace AppStudio.Uwp.Commands
                 _execute();
             }
         }
-
-        public void OnCanExecuteChanged() => CanExecuteChanged?.Invoke(this, EventArgs.Empty);
     }
 
     public class RelayCommand<T> : ICommand
@@ -86,7 +84,7 @@ namespace AppStudio.Uwp.Commands
             _canExecute = canExecute;
         }
 
-        public event EventHandler CanExecuteChanged;
+        public event EventHandler CanExecuteChanged { add { } remove { } }
 
         public bool CanExecute(object parameter) => _canExecute == null || _canExecute((T)parameter);
 
@@ -97,8 +95,6 @@ namespace AppStudio.Uwp.Commands
                 _execute((T)parameter);
             }
         }
-
-        public void OnCanExecuteChanged() => CanExecuteChanged?.Invoke(this, EventArgs.Empty);
     }
 
     /// <summary>The commands of detail page actions: each builds an address from its parameter.</summary>
@@ -207,10 +203,6 @@ namespace AppStudio.Uwp.Navigation
         {
             _rootFrame = rootFrame;
         }
-
-        public static bool CanGoBack() => _rootFrame != null && _rootFrame.CanGoBack;
-
-        public static void GoBack() => _rootFrame?.GoBack();
 
         public static void NavigateToPage(Type page, object parameter = null)
         {

@@ -48,10 +48,6 @@ namespace Windows.UI.Xaml.Controls
     {
     }
 
-    public class Grid : FrameworkElement
-    {
-    }
-
     public class Page : UserControl
     {
         public Frame Frame { get; internal set; }

@@ -60,7 +60,6 @@ namespace Windows.ApplicationModel.DataTransfer
     public class DataPackagePropertySet
     {
         public string Title { get; set; }
-        public string Description { get; set; }
     }
 
     public class DataPackage
@@ -147,8 +146,6 @@ namespace Windows.ApplicationModel.Appointments
     public class Appointment
     {
         public string Subject { get; set; }
-        public string Location { get; set; }
-        public string Details { get; set; }
         public DateTimeOffset StartTime { get; set; }
     }
 

@@ -17,35 +17,23 @@ using Windows.ApplicationModel.Activation;
 
 namespace Windows.UI.Xaml
 {
-    public delegate void PropertyChangedCallback(DependencyObject d, DependencyPropertyChangedEventArgs e);
-
-    public class DependencyPropertyChangedEventArgs
-    {
-        public DependencyProperty Property { get; internal set; }
-        public object OldValue { get; internal set; }
-        public object NewValue { get; internal set; }
-    }
-
     public class PropertyMetadata
     {
-        public PropertyMetadata(object defaultValue, PropertyChangedCallback propertyChangedCallback = null)
+        public PropertyMetadata(object defaultValue)
         {
             DefaultValue = defaultValue;
-            PropertyChangedCallback = propertyChangedCallback;
         }
 
         public object DefaultValue { get; }
-        public PropertyChangedCallback PropertyChangedCallback { get; }
     }
 
     public sealed class DependencyProperty
     {
-        public string Name { get; private set; }
         public PropertyMetadata Metadata { get; private set; }
 
         public static DependencyProperty Register(string name, Type propertyType, Type ownerType, PropertyMetadata typeMetadata)
         {
-            return new DependencyProperty { Name = name, Metadata = typeMetadata ?? new PropertyMetadata(null) };
+            return new DependencyProperty { Metadata = typeMetadata ?? new PropertyMetadata(null) };
         }
     }
 
@@ -60,12 +48,7 @@ namespace Windows.UI.Xaml
 
         public void SetValue(DependencyProperty dp, object value)
         {
-            var old = GetValue(dp);
             _values[dp] = value;
-            if (!Equals(old, value))
-            {
-                dp.Metadata.PropertyChangedCallback?.Invoke(this, new DependencyPropertyChangedEventArgs { Property = dp, OldValue = old, NewValue = value });
-            }
         }
     }
 
