@@ -50,10 +50,6 @@ namespace AppStudio.DataProviders.Core
 
         public async Task<IEnumerable<TSchema>> LoadDataAsync(Uri address, Func<string, IEnumerable<TSchema>> parse, string orderBy, SortDirection direction, int maxRecords)
         {
-            if (address == null)
-            {
-                throw new ArgumentNullException("address");
-            }
             string text = await Http.GetStringAsync(Resolve(address)).ConfigureAwait(false);
             List<TSchema> items = (parse(text) ?? Enumerable.Empty<TSchema>()).ToList();
             _items = Order(items, orderBy, direction);

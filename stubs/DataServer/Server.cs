@@ -5,7 +5,6 @@ using System;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
-using System.Runtime.InteropServices;
 using System.Threading;
 using System.Threading.Tasks;
 
@@ -13,58 +12,34 @@ namespace DataServer
 {
     public sealed class Server : IDisposable
     {
-        private readonly HttpListener _listener;
+        private readonly HttpListener _listener = new HttpListener();
         private readonly string _folder;
 
-        private Server(HttpListener listener, string folder, string url)
+        private Server(string folder, int port)
         {
-            _listener = listener;
-            _folder = folder;
-            Url = url;
+            _folder = Path.GetFullPath(folder);
+            Url = "http://127.0.0.1:" + port;
+            _listener.Prefixes.Add(Url + "/");
+            _listener.Start();
             Task.Run(Serve);
         }
 
         public string Url { get; private set; }
 
+        /// <summary>Serves folder on the port, or on a free loopback port where port is 0.</summary>
         public static Server Start(string folder, int port = 0)
         {
-            string root = Path.GetFullPath(folder);
-            for (int attempt = 0; ; attempt++)
-            {
-                int chosen = port != 0 ? port : FreePort();
-                string url = "http://127.0.0.1:" + chosen;
-                HttpListener listener = new HttpListener();
-                listener.Prefixes.Add(url + "/");
-                try
-                {
-                    listener.Start();
-                    return new Server(listener, root, url);
-                }
-                catch (HttpListenerException)
-                {
-                    listener.Close();
-                    if (port != 0 || attempt >= 5)
-                    {
-                        throw;
-                    }
-                }
-            }
+            return new Server(folder, port != 0 ? port : FreePort());
         }
 
         public void Dispose()
         {
-            try
-            {
-                _listener.Close();
-            }
-            catch (ObjectDisposedException)
-            {
-            }
+            _listener.Close();
         }
 
         private static int FreePort()
         {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
@@ -73,92 +48,41 @@ namespace DataServer
 
         private async Task Serve()
         {
-            while (true)
+            while (_listener.IsListening)
             {
                 HttpListenerContext context;
                 try
                 {
-                    context = await _listener.GetContextAsync().ConfigureAwait(false);
+                    context = await _listener.GetContextAsync();
                 }
                 catch (Exception)
                 {
-                    return; // listener stopped
+                    return; // the listener was stopped
                 }
-                _ = Task.Run(() => Answer(context));
-            }
-        }
-
-        private void Answer(HttpListenerContext context)
-        {
-            HttpListenerResponse response = context.Response;
-            try
-            {
-                string path = FileFor(context.Request.RawUrl);
-                if (path == null || !File.Exists(path))
+                using (var response = context.Response)
                 {
-                    response.StatusCode = 404;
-                    return;
+                    string path = Path.Combine(_folder, Uri.UnescapeDataString(context.Request.RawUrl).TrimStart('/'));
+                    if (!File.Exists(path))
+                    {
+                        response.StatusCode = 404;
+                        continue;
+                    }
+                    byte[] bytes = File.ReadAllBytes(path);
+                    response.ContentLength64 = bytes.Length;
+                    response.OutputStream.Write(bytes, 0, bytes.Length);
                 }
-                byte[] bytes = File.ReadAllBytes(path);
-                response.StatusCode = 200;
-                response.ContentType = Guess(bytes);
-                response.ContentLength64 = bytes.Length;
-                response.OutputStream.Write(bytes, 0, bytes.Length);
             }
-            catch (Exception)
-            {
-                try { response.StatusCode = 500; } catch (Exception) { }
-            }
-            finally
-            {
-                try { response.Close(); } catch (Exception) { }
-            }
-        }
-
-        // The raw URL, percent-decoded, as a path under the folder; null if it leaves the folder.
-        private string FileFor(string rawUrl)
-        {
-            string relative = Uri.UnescapeDataString(rawUrl ?? "").TrimStart('/');
-            if (relative.Length == 0 || relative.IndexOf('\0') >= 0)
-            {
-                return null;
-            }
-            string full = Path.GetFullPath(Path.Combine(_folder, relative));
-            string root = _folder.EndsWith(Path.DirectorySeparatorChar.ToString()) ? _folder : _folder + Path.DirectorySeparatorChar;
-            return full.StartsWith(root, StringComparison.Ordinal) ? full : null;
-        }
-
-        private static string Guess(byte[] bytes)
-        {
-            foreach (byte b in bytes)
-            {
-                if (b == '<') return "text/xml; charset=utf-8";
-                if (b == '[' || b == '{') return "application/json; charset=utf-8";
-                if (b != ' ' && b != '\t' && b != '\r' && b != '\n' && b != 0xEF && b != 0xBB && b != 0xBF) break;
-            }
-            return "application/octet-stream";
         }
     }
 
     internal static class Program
     {
-        public static int Main(string[] args)
+        // dotnet run --project stubs/DataServer -- <folder> <port>
+        public static void Main(string[] args)
         {
-            if (args.Length < 1)
-            {
-                Console.Error.WriteLine("usage: DataServer <folder> [port]");
-                return 2;
-            }
-            int port = args.Length > 1 ? int.Parse(args[1]) : 0;
-            using (Server server = Server.Start(args[0], port))
-            using (ManualResetEventSlim stop = new ManualResetEventSlim())
-            using (PosixSignalRegistration term = PosixSignalRegistration.Create(PosixSignal.SIGTERM, c => { c.Cancel = true; stop.Set(); }))
-            using (PosixSignalRegistration interrupt = PosixSignalRegistration.Create(PosixSignal.SIGINT, c => { c.Cancel = true; stop.Set(); }))
-            {
-                Console.WriteLine("serving " + args[0] + " at " + server.Url);
-                stop.Wait();
-            }
-            return 0;
+            var server = Server.Start(args[0], int.Parse(args[1]));
+            Console.WriteLine("serving " + args[0] + " at " + server.Url);
+            Thread.Sleep(Timeout.Infinite);
         }
     }
 }
