@@ -70,7 +70,7 @@ namespace CallaTix.Sections
                 layoutBindings.Add((viewModel, item) =>
                 {
                     viewModel.PageTitle = ((string)(item.Author)).ToSafeString();
-                    viewModel.Title = ((string)(item.Author)).ToSafeString();
+                    viewModel.Title = ((string)(item.Title)).ToSafeString();
                     viewModel.Description = ((string)(item.Content)).ToSafeString();
                     viewModel.ImageUrl = ItemViewModel.LoadSafeUrl(((string)(item.ImageUrl)).ToSafeString());
                     viewModel.Content = null;

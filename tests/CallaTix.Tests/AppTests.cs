@@ -117,7 +117,7 @@ namespace CallaTix.Tests
         [Theory]
         [InlineData("e902ab33-166b-443c-a363-67a965427d6f", "Konkurs", typeof(OstatnioNaForumDetailPage), "Konkurs")]
         [InlineData("303356e0-e4c9-4a02-bb8e-a21a4ecb414f", "Temat sredni", typeof(NoweTematyDetailPage), "Temat sredni")]
-        [InlineData(NajnowszePostyId, "Post ani czwartek", typeof(NajnowszePostyDetailPage), "ania")]
+        [InlineData(NajnowszePostyId, "Post ani czwartek", typeof(NajnowszePostyDetailPage), "Post ani czwartek")]
         [InlineData("2693b22e-9951-4ae5-b27c-9cd2006e2f2a", "Reset Lumii", typeof(PoradnikiWideoDetailPage), "Reset Lumii")]
         [InlineData("fb08a202-fdb7-4d3f-bb0c-b7317780b42a", "Nowe dzialy", typeof(FacebookDetailPage), "Nowe dzialy")]
         [InlineData("a9af1a22-58e3-4e3a-b269-731eeab6332d", "Kasia", typeof(QuadavikForumDetailPage), "Kasia")]

@@ -27,7 +27,7 @@ namespace CallaTix.Tests
 
             TestApp.Click(search.NajnowszePosty, "Post marka wtorek");
             Assert.IsType<NajnowszePostyDetailPage>(TestApp.Page);
-            Assert.Equal("marek", TestApp.ViewModel<DetailViewModel>().SelectedItem.Title);
+            Assert.Equal("Post marka wtorek", TestApp.ViewModel<DetailViewModel>().SelectedItem.Title);
         }
 
         [Fact]
