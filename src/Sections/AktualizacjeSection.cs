@@ -55,10 +55,10 @@ namespace CallaTix.Sections
                     Page = typeof(AktualizacjeListPage),
                     LayoutBindings = (viewModel, item) =>
                     {
-                        viewModel.Title = ((string)(item.Text)).ToSafeString();
-                        viewModel.SubTitle = ((string)(item.UserName)).ToSafeString();
+                        viewModel.Title = item.Text.ToSafeString();
+                        viewModel.SubTitle = item.UserName.ToSafeString();
                         viewModel.Aside = item.CreationDateTime.ToString(DateTimeFormat.CardTime);
-                        viewModel.ImageUrl = ItemViewModel.LoadSafeUrl(((string)(item.UserProfileImageUrl)).ToSafeString());
+                        viewModel.ImageUrl = ItemViewModel.LoadSafeUrl(item.UserProfileImageUrl.ToSafeString());
                     },
                     DetailNavigation = (item) =>
                     {

@@ -49,9 +49,9 @@ namespace CallaTix.Sections
                     Page = typeof(FacebookListPage),
                     LayoutBindings = (viewModel, item) =>
                     {
-                        viewModel.Title = ((string)(item.Title)).ToSafeString();
-                        viewModel.SubTitle = ((string)(item.Summary)).ToSafeString();
-                        viewModel.ImageUrl = ItemViewModel.LoadSafeUrl(((string)(item.ImageUrl)).ToSafeString());
+                        viewModel.Title = item.Title.ToSafeString();
+                        viewModel.SubTitle = item.Summary.ToSafeString();
+                        viewModel.ImageUrl = ItemViewModel.LoadSafeUrl(item.ImageUrl.ToSafeString());
                     },
                     DetailNavigation = (item) =>
                     {
@@ -68,16 +68,16 @@ namespace CallaTix.Sections
                 var layoutBindings = new List<Action<ItemViewModel, FacebookSchema>>();
                 layoutBindings.Add((viewModel, item) =>
                 {
-                    viewModel.PageTitle = ((string)(item.Author)).ToSafeString();
-                    viewModel.Title = ((string)(item.Title)).ToSafeString();
-                    viewModel.Description = ((string)(item.Content)).ToSafeString();
-                    viewModel.ImageUrl = ItemViewModel.LoadSafeUrl(((string)(item.ImageUrl)).ToSafeString());
+                    viewModel.PageTitle = item.Author.ToSafeString();
+                    viewModel.Title = item.Title.ToSafeString();
+                    viewModel.Description = item.Content.ToSafeString();
+                    viewModel.ImageUrl = ItemViewModel.LoadSafeUrl(item.ImageUrl.ToSafeString());
                     viewModel.Content = null;
                     viewModel.Source = item.FeedUrl;
                 });
 
                 var actions = new List<ActionConfig<FacebookSchema>>(){
-                    ActionConfig<FacebookSchema>.Link("Pokaż w Edge", (item) => ((string)(item.FeedUrl)).ToSafeString())
+                    ActionConfig<FacebookSchema>.Link("Pokaż w Edge", (item) => item.FeedUrl.ToSafeString())
                 };
                 return new DetailPageConfig<FacebookSchema>()
                 {

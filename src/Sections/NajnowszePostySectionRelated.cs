@@ -55,8 +55,8 @@ namespace CallaTix.Sections
                     Title = "Inne posty autora",
                     LayoutBindings = (viewModel, item) =>
                     {
-                        viewModel.Title = ((string)(item.Title)).ToSafeString();
-                        viewModel.SubTitle = ((string)(item.Summary)).ToSafeString();
+                        viewModel.Title = item.Title.ToSafeString();
+                        viewModel.SubTitle = item.Summary.ToSafeString();
                         viewModel.Aside = item.PublishDate.ToString(DateTimeFormat.CardTime);
                     },
                     DetailNavigation = (item) =>

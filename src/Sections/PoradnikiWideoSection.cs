@@ -49,9 +49,9 @@ namespace CallaTix.Sections
                     Page = typeof(PoradnikiWideoListPage),
                     LayoutBindings = (viewModel, item) =>
                     {
-                        viewModel.Title = ((string)(item.Title)).ToSafeString();
-                        viewModel.SubTitle = ((string)(item.Summary)).ToSafeString();
-                        viewModel.ImageUrl = ItemViewModel.LoadSafeUrl(((string)(item.ImageUrl)).ToSafeString());
+                        viewModel.Title = item.Title.ToSafeString();
+                        viewModel.SubTitle = item.Summary.ToSafeString();
+                        viewModel.ImageUrl = ItemViewModel.LoadSafeUrl(item.ImageUrl.ToSafeString());
                     },
                     DetailNavigation = (item) =>
                     {
@@ -69,15 +69,15 @@ namespace CallaTix.Sections
                 layoutBindings.Add((viewModel, item) =>
                 {
                     viewModel.PageTitle = "Poradniki Wideo";
-                    viewModel.Title = ((string)(item.Title)).ToSafeString();
-                    viewModel.Description = ((string)(item.Summary)).ToSafeString();
-                    viewModel.ImageUrl = ItemViewModel.LoadSafeUrl(((string)(item.ImageUrl)).ToSafeString());
-                    viewModel.Content = ((string)(item.EmbedHtmlFragment)).ToSafeString();
+                    viewModel.Title = item.Title.ToSafeString();
+                    viewModel.Description = item.Summary.ToSafeString();
+                    viewModel.ImageUrl = ItemViewModel.LoadSafeUrl(item.ImageUrl.ToSafeString());
+                    viewModel.Content = item.EmbedHtmlFragment.ToSafeString();
                     viewModel.Source = item.VideoUrl;
                 });
 
                 var actions = new List<ActionConfig<YouTubeSchema>>(){
-                    ActionConfig<YouTubeSchema>.Play("Odtwórz", (item) => ((string)(item.VideoUrl)).ToSafeString())
+                    ActionConfig<YouTubeSchema>.Play("Odtwórz", (item) => item.VideoUrl.ToSafeString())
                 };
                 return new DetailPageConfig<YouTubeSchema>()
                 {

@@ -44,8 +44,8 @@ namespace CallaTix.Sections
                     Page = typeof(TapetyZLogoForumListPage),
                     LayoutBindings = (viewModel, item) =>
                     {
-                        viewModel.Title = ((string)(item.Title)).ToSafeString();
-                        viewModel.ImageUrl = ItemViewModel.LoadSafeUrl(((string)(item.Icon)).ToSafeString());
+                        viewModel.Title = item.Title.ToSafeString();
+                        viewModel.ImageUrl = ItemViewModel.LoadSafeUrl(item.Icon.ToSafeString());
                     },
                     DetailNavigation = (item) =>
                     {
